@@ -173,7 +173,7 @@ namespace Com.Paytm.Pgsdk {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.paytm.pgsdk']/class[@name='PaytmPGService']/constructor[@name='PaytmPGService' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public PaytmPGService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PaytmPGService () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java allocation when activation already supplied a handle from the Java side.
 			if (Handle != IntPtr.Zero)
@@ -218,7 +218,7 @@ namespace Com.Paytm.Pgsdk {
 		/// Each read calls the Java static getter again; the same Java object may come back wrapped
 		/// in the same managed peer.
 		/// </summary>
-		public static PaytmPGService? PreProductionService {
+		public static unsafe PaytmPGService? PreProductionService {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.paytm.pgsdk']/class[@name='PaytmPGService']/method[@name='getPreProductionService' and count(parameter)=0]"
 			[Register ("getPreProductionService", "()Lcom/paytm/pgsdk/PaytmPGService;", "")]
 			get {
@@ -228,7 +228,7 @@ namespace Com.Paytm.Pgsdk {
 			}
 		}
 
-		public static PaytmPGService? ProductionService {
+		public static unsafe PaytmPGService? ProductionService {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.paytm.pgsdk']/class[@name='PaytmPGService']/method[@name='getProductionService' and count(parameter)=0]"
 			[Register ("getProductionService", "()Lcom/paytm/pgsdk/PaytmPGService;", "")]
 			get {
@@ -238,7 +238,7 @@ namespace Com.Paytm.Pgsdk {
 			}
 		}
 
-		public static PaytmPGService? Service {
+		public static unsafe PaytmPGService? Service {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.paytm.pgsdk']/class[@name='PaytmPGService']/method[@name='getService' and count(parameter)=0]"
 			[Register ("getService", "()Lcom/paytm/pgsdk/PaytmPGService;", "")]
 			get {
