@@ -12,12 +12,12 @@ namespace Com.Paytm.Pgsdk {
 		protected string MCancelTransactionURL {
 			get {
 				const string __id = "mCancelTransactionURL.Ljava/lang/String;";
-            		// TransferLocalRef lets GetString release the field's local reference after
-            		// reading it.
-            		var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				// TransferLocalRef lets GetString release the field's local reference after
+				// reading it.
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			set  {
+			set {
 				const string __id = "mCancelTransactionURL.Ljava/lang/String;";
 				// The Java string copy is a local reference owned here, so it is deleted after the
 				// field is written.
@@ -35,7 +35,7 @@ namespace Com.Paytm.Pgsdk {
 		public global::Com.Paytm.Pgsdk.PaytmClientCertificate? MCertificate {
 			get {
 				const string __id = "mCertificate.Lcom/paytm/pgsdk/PaytmClientCertificate;";
-            		var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<global::Com.Paytm.Pgsdk.PaytmClientCertificate> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -55,7 +55,7 @@ namespace Com.Paytm.Pgsdk {
 		public global::Com.Paytm.Pgsdk.PaytmOrder? MOrder {
 			get {
 				const string __id = "mOrder.Lcom/paytm/pgsdk/PaytmOrder;";
-            		var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<global::Com.Paytm.Pgsdk.PaytmOrder> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -75,10 +75,10 @@ namespace Com.Paytm.Pgsdk {
 		protected string MPGURL {
 			get {
 				const string __id = "mPGURL.Ljava/lang/String;";
-            		var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			set  {
+			set {
 				const string __id = "mPGURL.Ljava/lang/String;";
 				var __dereferenced = JNIEnv.NewString (value);
 				try {
@@ -94,7 +94,7 @@ namespace Com.Paytm.Pgsdk {
 		protected IPaytmRefundCallback? MRefundCallback {
 			get {
 				const string __id = "mRefundCallback.Lcom/paytm/pgsdk/PaytmRefundCallback;";
-            		var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<global::Com.Paytm.Pgsdk.IPaytmRefundCallback> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -113,7 +113,7 @@ namespace Com.Paytm.Pgsdk {
 		protected IPaytmStatusQueryCallback? MStatusQueryCallback {
 			get {
 				const string __id = "mStatusQueryCallback.Lcom/paytm/pgsdk/PaytmStatusQueryCallback;";
-            		var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<global::Com.Paytm.Pgsdk.IPaytmStatusQueryCallback> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -132,8 +132,8 @@ namespace Com.Paytm.Pgsdk {
 		public static string PgUrlDemo {
 			get {
 				const string __id = "pgUrlDemo.Ljava/lang/String;";
-            		// Static field read through the class, so no instance is needed.
-            		var __v = _members.StaticFields.GetObjectValue (__id);
+				// Static field read through the class, so no instance is needed.
+				var __v = _members.StaticFields.GetObjectValue (__id);
 				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
