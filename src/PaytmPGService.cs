@@ -21,11 +21,11 @@ namespace Com.Paytm.Pgsdk {
 				const string __id = "mCancelTransactionURL.Ljava/lang/String;";
 				// The Java string copy is a local reference owned here, so it is deleted after the
 				// field is written.
-				var __dereferenced = JNIEnv.NewString (value);
+				var native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dereferenced));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -41,11 +41,11 @@ namespace Com.Paytm.Pgsdk {
 			set {
 				const string __id = "mCertificate.Lcom/paytm/pgsdk/PaytmClientCertificate;";
 				// A null value produces a zero handle, which clears the Java field.
-				var __dereferenced = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dereferenced));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -61,11 +61,11 @@ namespace Com.Paytm.Pgsdk {
 			set {
 				const string __id = "mOrder.Lcom/paytm/pgsdk/PaytmOrder;";
 				// A null order produces a zero handle, which clears the Java field.
-				var __dereferenced = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dereferenced));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -80,11 +80,11 @@ namespace Com.Paytm.Pgsdk {
 			}
 			set {
 				const string __id = "mPGURL.Ljava/lang/String;";
-				var __dereferenced = JNIEnv.NewString (value);
+				var native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dereferenced));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -99,11 +99,11 @@ namespace Com.Paytm.Pgsdk {
 			}
 			set {
 				const string __id = "mRefundCallback.Lcom/paytm/pgsdk/PaytmRefundCallback;";
-				var __dereferenced = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dereferenced));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -118,11 +118,11 @@ namespace Com.Paytm.Pgsdk {
 			}
 			set {
 				const string __id = "mStatusQueryCallback.Lcom/paytm/pgsdk/PaytmStatusQueryCallback;";
-				var __dereferenced = JNIEnv.ToLocalJniHandle (value);
+				var native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dereferenced));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -139,11 +139,11 @@ namespace Com.Paytm.Pgsdk {
 
 			set {
 				const string __id = "pgUrlDemo.Ljava/lang/String;";
-				var __dereferenced = JNIEnv.NewString (value);
+				var native_value = JNIEnv.NewString (value);
 				try {
-					_members.StaticFields.SetValue (__id, new JniObjectReference (__dereferenced));
+					_members.StaticFields.SetValue (__id, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dereferenced);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
