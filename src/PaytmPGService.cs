@@ -273,9 +273,8 @@ namespace Com.Paytm.Pgsdk {
 		{
 			const string __id = "enableLog.(Landroid/content/Context;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			// Context is an interface in the binding, so it is cast to Java.Lang.Object to reach
-			// its handle; null passes a zero handle.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			// A null Context passes a zero handle.
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			// Prevents the Context from being collected while Java still uses its handle during
 			// the call.
@@ -387,7 +386,7 @@ namespace Com.Paytm.Pgsdk {
 		{
 			const string __id = "startPaymentTransaction.(Landroid/content/Context;ZZLcom/paytm/pgsdk/PaytmPaymentTransactionCallback;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (p1);
 			__args [2] = new JniArgumentValue (p2);
 			// The callback must be a Java-peered object; the cast reads its handle, and null

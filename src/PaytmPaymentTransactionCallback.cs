@@ -191,7 +191,7 @@ namespace Com.Paytm.Pgsdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -220,7 +220,7 @@ namespace Com.Paytm.Pgsdk {
 		{
 			const string __id = "onTransactionResponse.(Landroid/os/Bundle;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			GC.KeepAlive (p0);
 		}

@@ -58,7 +58,7 @@ namespace Com.Paytm.Pgsdk {
 		{
 			const string __id = "onStatusQueryCompleted.(Landroid/os/Bundle;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			GC.KeepAlive (p0);
 		}
